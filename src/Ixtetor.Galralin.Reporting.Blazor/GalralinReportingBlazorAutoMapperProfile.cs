@@ -1,0 +1,10 @@
+using AutoMapper;
+
+namespace Ixtetor.Galralin.Reporting.Blazor;
+
+public class GalralinReportingBlazorAutoMapperProfile : Profile
+{
+    public GalralinReportingBlazorAutoMapperProfile()
+    {
+    }
+}

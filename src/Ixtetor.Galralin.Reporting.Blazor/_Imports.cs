@@ -1,0 +1,8 @@
+namespace Ixtetor.Galralin.Reporting.Blazor;
+
+public class _Imports
+{
+    protected void Execute()
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Ixtetor.Galralin.Reporting.Blazor.Menus;
+
+public class GalralinReportingMenus
+{
+    public const string Prefix = "GalralinReporting";
+}
