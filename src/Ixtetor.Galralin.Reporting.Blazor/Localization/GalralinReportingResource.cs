@@ -1,0 +1,3 @@
+namespace Ixtetor.Galralin.Reporting.Localization;
+
+public class GalralinReportingResource;
