@@ -8,12 +8,12 @@ namespace Ixtetor.Galralin.Reporting.Blazor.Pages.Reporting
     [Route("/Reporting")]
     public partial class Index : ComponentBase
     {
-        protected override void BuildRenderTree(RenderTreeBuilder __builder)
+        protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
-            __builder.AddMarkupContent(0, "<h1>Reporting</h1>\r\n");
-            __builder.OpenElement(1, "p");
-            __builder.AddContent(2, L["SamplePageMessage"]);
-            __builder.CloseElement();
+            builder.AddMarkupContent(0, "<h1>Reporting</h1>\r\n");
+            builder.OpenElement(1, "p");
+            builder.AddContent(2, L["SamplePageMessage"]);
+            builder.CloseElement();
         }
 
         [Inject] private IStringLocalizer<GalralinReportingResource> L { get; set; } = default!;
